@@ -13,7 +13,7 @@ public Vector3 PositionOffset;
 
 public void  Start (){
 	// Applied once at spawn in world space, not every frame.
-	gameObject.transform.position += (PositionOffset);
+	gameObject.transform.position += PositionOffset;
 
 	if (RandomRotation) {
 		Quaternion rotation = gameObject.transform.rotation;
